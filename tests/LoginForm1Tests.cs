@@ -73,14 +73,20 @@ public class LoginForm1Tests
 	}
 
 	[Fact]
-	public void Connecter_with_good_credentials_hides_login_and_shows_Form2()
+	public void Connecter_with_good_credentials_shows_Form2_whose_closing_ends_the_program()
 	{
-		var login = ShownLogin("Admin1", "PASSWORD_1");
-		Assert.Null(MessageBoxTextAfterClick(login.OK));
-		Assert.False(login.Visible);
-		Assert.True(MyProject.Forms.Form2.Visible);
-		MyProject.Forms.Form2.Dispose();
-		login.Dispose();
+		bool loginVisible = true, form2Visible = false;
+		RunProgram(login =>
+		{
+			login.Nomdutilisateur.Text = "Admin1";
+			login.Motdepasse.Text = "PASSWORD_1";
+			login.OK.PerformClick();
+			loginVisible = login.Visible;
+			form2Visible = MyProject.Forms.Form2.Visible;
+			MyProject.Forms.Form2.Close();
+		});
+		Assert.False(loginVisible);
+		Assert.True(form2Visible);
 	}
 
 	[Theory]
