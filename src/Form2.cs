@@ -1,5 +1,3 @@
-using System;
-
 namespace Etude_des_prix;
 
 [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated]
