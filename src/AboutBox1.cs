@@ -29,17 +29,17 @@ public class AboutBox1 : global::System.Windows.Forms.Form
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = this.OKButton_Click;
+			EventHandler handler = this.OKButton_Click;
 			global::System.Windows.Forms.Button button = this._OKButton;
 			if (button != null)
 			{
-				button.Click -= value2;
+				button.Click -= handler;
 			}
 			this._OKButton = value;
 			button = this._OKButton;
 			if (button != null)
 			{
-				button.Click += value2;
+				button.Click += handler;
 			}
 		}
 	}

@@ -69,17 +69,17 @@ public class LoginForm1 : global::System.Windows.Forms.Form
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = this.OK_Click;
+			EventHandler handler = this.OK_Click;
 			global::System.Windows.Forms.Button ok = this._OK;
 			if (ok != null)
 			{
-				ok.Click -= value2;
+				ok.Click -= handler;
 			}
 			this._OK = value;
 			ok = this._OK;
 			if (ok != null)
 			{
-				ok.Click += value2;
+				ok.Click += handler;
 			}
 		}
 	}
@@ -93,17 +93,17 @@ public class LoginForm1 : global::System.Windows.Forms.Form
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = this.Cancel_Click;
+			EventHandler handler = this.Cancel_Click;
 			global::System.Windows.Forms.Button cancel = this._Cancel;
 			if (cancel != null)
 			{
-				cancel.Click -= value2;
+				cancel.Click -= handler;
 			}
 			this._Cancel = value;
 			cancel = this._Cancel;
 			if (cancel != null)
 			{
-				cancel.Click += value2;
+				cancel.Click += handler;
 			}
 		}
 	}
@@ -217,17 +217,17 @@ public class LoginForm1 : global::System.Windows.Forms.Form
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = this.Button1_Click;
+			EventHandler handler = this.Button1_Click;
 			global::System.Windows.Forms.Button button = this._Button1;
 			if (button != null)
 			{
-				button.Click -= value2;
+				button.Click -= handler;
 			}
 			this._Button1 = value;
 			button = this._Button1;
 			if (button != null)
 			{
-				button.Click += value2;
+				button.Click += handler;
 			}
 		}
 	}
@@ -241,17 +241,17 @@ public class LoginForm1 : global::System.Windows.Forms.Form
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = this.Button2_Click;
+			EventHandler handler = this.Button2_Click;
 			global::System.Windows.Forms.Button button = this._Button2;
 			if (button != null)
 			{
-				button.Click -= value2;
+				button.Click -= handler;
 			}
 			this._Button2 = value;
 			button = this._Button2;
 			if (button != null)
 			{
-				button.Click += value2;
+				button.Click += handler;
 			}
 		}
 	}
@@ -265,17 +265,17 @@ public class LoginForm1 : global::System.Windows.Forms.Form
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = this.Button3_Click;
+			EventHandler handler = this.Button3_Click;
 			global::System.Windows.Forms.Button button = this._Button3;
 			if (button != null)
 			{
-				button.Click -= value2;
+				button.Click -= handler;
 			}
 			this._Button3 = value;
 			button = this._Button3;
 			if (button != null)
 			{
-				button.Click += value2;
+				button.Click += handler;
 			}
 		}
 	}
