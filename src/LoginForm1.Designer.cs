@@ -405,7 +405,7 @@ public class LoginForm1 : global::System.Windows.Forms.Form
 
 	private void Button3_Click(object sender, System.EventArgs e)
 	{
-		MsgBoxResult msgBoxResult = Interaction.MsgBox("Vous pouvez nous contacter via l'email suivant: contact@mail.example", MsgBoxStyle.OkOnly, null);
+		Interaction.MsgBox("Vous pouvez nous contacter via l'email suivant: contact@mail.example", MsgBoxStyle.OkOnly, null);
 	}
 
 	private void Button2_Click(object sender, System.EventArgs e)
